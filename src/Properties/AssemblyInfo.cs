@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("mbe.Example")]
+[assembly: InternalsVisibleTo("mbe.Tests")]
